@@ -9,6 +9,7 @@ namespace eGO.ValidationTypes.FormVersion.v198
     /// </summary>
     public partial class PrvaSekcia : ValidationSectionBase
     {
+        private string _ZiadostOZrusenieOsvedceniaTechnikaKontrolyOriginality;
 
         /// <summary>
         /// ZiadostOZrusenieOsvedceniaTechnikaKontrolyOriginality
@@ -26,6 +27,7 @@ namespace eGO.ValidationTypes.FormVersion.v198
     /// </summary>
     public partial class SekciaCislo : ValidationSectionBase
     {
+        private string _CisloRusenehoOsvedcenia;
 
         /// <summary>
         /// CisloRusenehoOsvedcenia
@@ -45,6 +47,10 @@ namespace eGO.ValidationTypes.FormVersion.v198
     /// </summary>
     public partial class SekciaCisloFO : ValidationSectionBase
     {
+        private string _SupCisloFO;
+        private string _lbl_lomka1;
+        private string _OrientCisloFO;
+        private string _lbl_CisloFO;
 
         /// <summary>
         /// SupCisloFO
@@ -93,6 +99,20 @@ namespace eGO.ValidationTypes.FormVersion.v198
     /// </summary>
     public partial class AdresaTrvBydl : ValidationSectionBase
     {
+        private string _Ulica;
+        private string _PSC;
+        private string _Stat;
+        private string _Okres;
+        private string _StatItemName;
+        private string _OkresNonCodeList;
+        private string _OkresItemName;
+        private string _Obec;
+        private string _Kraj;
+        private List<SekciaCisloFO> _SekciaCisloFO;
+        private string _KrajNonCodeList;
+        private string _KrajItemName;
+        private string _ObecNonCodeList;
+        private string _ObecItemName;
 
         /// <summary>
         /// Ulica
@@ -239,6 +259,7 @@ namespace eGO.ValidationTypes.FormVersion.v198
     /// </summary>
     public partial class Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_MenoFO : ValidationSectionBase
     {
+        private string _Meno;
 
         /// <summary>
         /// Meno
@@ -256,6 +277,8 @@ namespace eGO.ValidationTypes.FormVersion.v198
     /// </summary>
     public partial class Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_TitulPM : ValidationSectionBase
     {
+        private string _TitulPM;
+        private string _TitulPMItemName;
 
         /// <summary>
         /// TitulPM
@@ -284,6 +307,7 @@ namespace eGO.ValidationTypes.FormVersion.v198
     /// </summary>
     public partial class Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_PriezviskoFO : ValidationSectionBase
     {
+        private string _Priezvisko;
 
         /// <summary>
         /// Priezvisko
@@ -301,6 +325,8 @@ namespace eGO.ValidationTypes.FormVersion.v198
     /// </summary>
     public partial class Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_TitulZM : ValidationSectionBase
     {
+        private string _TitulZM;
+        private string _TitulZMItemName;
 
         /// <summary>
         /// TitulZM
@@ -329,6 +355,15 @@ namespace eGO.ValidationTypes.FormVersion.v198
     /// </summary>
     public partial class SekciaPomocna : ValidationSectionBase
     {
+        private string _DN;
+        private string _RodneCislo;
+        private List<Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_MenoFO> _Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_MenoFO;
+        private List<Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_TitulPM> _Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_TitulPM;
+        private string _MN;
+        private List<Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_PriezviskoFO> _Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_PriezviskoFO;
+        private List<Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_TitulZM> _Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_TitulZM;
+        private string _MNNonCodeList;
+        private string _MNItemName;
 
         /// <summary>
         /// DN
@@ -431,6 +466,8 @@ namespace eGO.ValidationTypes.FormVersion.v198
     /// </summary>
     public partial class SekciaInformacieOTechnikovi : ValidationSectionBase
     {
+        private List<AdresaTrvBydl> _AdresaTrvBydl;
+        private List<SekciaPomocna> _SekciaPomocna;
 
         /// <summary>
         /// AdresaTrvBydl
@@ -461,6 +498,9 @@ namespace eGO.ValidationTypes.FormVersion.v198
     /// </summary>
     public partial class SpecifickeInformacieKOpravnenejOsobe : ValidationSectionBase
     {
+        private string _PracoviskoKontrolyOriginality;
+        private string _IdentifikacneCislo;
+        private string _StanicaTechnickejKontrolyItemName;
 
         /// <summary>
         /// PracoviskoKontrolyOriginality
@@ -502,6 +542,7 @@ namespace eGO.ValidationTypes.FormVersion.v198
     /// </summary>
     public partial class SkeciaMenoSO : ValidationSectionBase
     {
+        private string _MenoSO;
 
         /// <summary>
         /// MenoSO
@@ -519,6 +560,8 @@ namespace eGO.ValidationTypes.FormVersion.v198
     /// </summary>
     public partial class SekciaTitulPMSO : ValidationSectionBase
     {
+        private string _TitulPMSO;
+        private string _TitulPMSOItemName;
 
         /// <summary>
         /// TitulPMSO
@@ -547,6 +590,7 @@ namespace eGO.ValidationTypes.FormVersion.v198
     /// </summary>
     public partial class SekciaPriezviskoSO : ValidationSectionBase
     {
+        private string _PriezviskoSO;
 
         /// <summary>
         /// PriezviskoSO
@@ -564,6 +608,8 @@ namespace eGO.ValidationTypes.FormVersion.v198
     /// </summary>
     public partial class SekciaTitulZMSO : ValidationSectionBase
     {
+        private string _TitulZSO;
+        private string _TitulZSOItemName;
 
         /// <summary>
         /// TitulZSO
@@ -592,6 +638,12 @@ namespace eGO.ValidationTypes.FormVersion.v198
     /// </summary>
     public partial class InformacieOpravnenejOsobe : ValidationSectionBase
     {
+        private List<SkeciaMenoSO> _SkeciaMenoSO;
+        private List<SekciaTitulPMSO> _SekciaTitulPMSO;
+        private string _TypStatutara;
+        private string _TypStatutaraItemName;
+        private List<SekciaPriezviskoSO> _SekciaPriezviskoSO;
+        private List<SekciaTitulZMSO> _SekciaTitulZMSO;
 
         /// <summary>
         /// SkeciaMenoSO
@@ -662,6 +714,10 @@ namespace eGO.ValidationTypes.FormVersion.v198
     /// </summary>
     public partial class SekciaCisloAS : ValidationSectionBase
     {
+        private string _SupCisloAS;
+        private string _lbl_lomkaAS;
+        private string _OrientCisloAS;
+        private string _lbl_CisloAS;
 
         /// <summary>
         /// SupCisloAS
@@ -708,6 +764,20 @@ namespace eGO.ValidationTypes.FormVersion.v198
     /// </summary>
     public partial class AdresaSidlaSpolocnosti : ValidationSectionBase
     {
+        private string _UlicaAS;
+        private string _PSCAS;
+        private string _StatAS;
+        private string _OkresAS;
+        private string _StatASItemName;
+        private string _OkresASNonCodeList;
+        private string _OkresASItemName;
+        private string _ObecAS;
+        private string _KrajAS;
+        private List<SekciaCisloAS> _SekciaCisloAS;
+        private string _KrajASNonCodeList;
+        private string _KrajASItemName;
+        private string _ObecASNonCodeList;
+        private string _ObecASItemName;
 
         /// <summary>
         /// UlicaAS
@@ -845,6 +915,10 @@ namespace eGO.ValidationTypes.FormVersion.v198
     /// </summary>
     public partial class SekciaPomocna2 : ValidationSectionBase
     {
+        private string _ICO;
+        private string _pravnaForma;
+        private string _pravnaFormaItemName;
+        private string _DIC;
 
         /// <summary>
         /// ICO
@@ -892,6 +966,11 @@ namespace eGO.ValidationTypes.FormVersion.v198
     /// </summary>
     public partial class InformacieOOpravnenejOsobe : ValidationSectionBase
     {
+        private string _NazovSpolocnosti;
+        private List<SpecifickeInformacieKOpravnenejOsobe> _SpecifickeInformacieKOpravnenejOsobe;
+        private List<InformacieOpravnenejOsobe> _InformacieOpravnenejOsobe;
+        private List<AdresaSidlaSpolocnosti> _AdresaSidlaSpolocnosti;
+        private List<SekciaPomocna2> _SekciaPomocna2;
 
         /// <summary>
         /// NazovSpolocnosti
@@ -949,6 +1028,10 @@ namespace eGO.ValidationTypes.FormVersion.v198
     /// </summary>
     public partial class SekciaCisloPK : ValidationSectionBase
     {
+        private string _SupCisloPK;
+        private string _lbl_lomkaPK;
+        private string _OrientCisloPK;
+        private string _lbl_CisloPK;
 
         /// <summary>
         /// SupCisloPK
@@ -994,6 +1077,20 @@ namespace eGO.ValidationTypes.FormVersion.v198
     /// </summary>
     public partial class AdresaStanicePracoviskaKontroly : ValidationSectionBase
     {
+        private string _UlicaPK;
+        private string _PSCPK;
+        private string _StatPK;
+        private string _OkresPK;
+        private string _StatPKItemName;
+        private string _OkresPKNonCodeList;
+        private string _OkresPKItemName;
+        private string _ObecPK;
+        private string _KrajPK;
+        private List<SekciaCisloPK> _SekciaCisloPK;
+        private string _KrajPKNonCodeList;
+        private string _KrajPKItemName;
+        private string _ObecPKNonCodeList;
+        private string _ObecPKItemName;
 
         /// <summary>
         /// UlicaPK
@@ -1132,6 +1229,11 @@ namespace eGO.ValidationTypes.FormVersion.v198
     /// </summary>
     public partial class ZRUSENIE_OSVEDCENIA_TECHNIKA_KO : ValidationSectionBase
     {
+        private List<PrvaSekcia> _PrvaSekcia;
+        private List<SekciaCislo> _SekciaCislo;
+        private List<SekciaInformacieOTechnikovi> _SekciaInformacieOTechnikovi;
+        private List<InformacieOOpravnenejOsobe> _InformacieOOpravnenejOsobe;
+        private List<AdresaStanicePracoviskaKontroly> _AdresaStanicePracoviskaKontroly;
 
         /// <summary>
         /// PrvaSekcia
