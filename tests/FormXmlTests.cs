@@ -38,16 +38,17 @@ namespace eGO.ValidationTypes.Tests
             var section = System.Activator.CreateInstance(type);
             foreach (var property in type.GetProperties())
             {
+                var name = path + "." + property.Name;
                 if (property.PropertyType == typeof(string))
                 {
-                    property.SetValue(section, path + "." + property.Name);
-                    expected.Add(path + "." + property.Name + " = " + path + "." + property.Name);
+                    property.SetValue(section, name);
+                    expected.Add(name + " = " + name);
                 }
                 else
                 {
                     var list = (IList)System.Activator.CreateInstance(property.PropertyType);
-                    expected.Add(path + "." + property.Name + " count 1");
-                    list.Add(this.Fill(property.PropertyType.GetGenericArguments()[0], path + "." + property.Name, expected));
+                    expected.Add(name + " count 1");
+                    list.Add(this.Fill(property.PropertyType.GetGenericArguments()[0], name, expected));
                     property.SetValue(section, list);
                 }
             }
